@@ -77,4 +77,57 @@ namespace CALVOTOR.SpotlerAutomate.Entities
 		[OptionSetMetadataAttribute("Related", 1033, null, null, Index = 12, Lcid = 1033)]
 		Related = 13,
 	}
+
+	/// <summary>
+	/// A person or group taking part in an activity, as one entry of a party list.
+	/// </summary>
+	[Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("activityparty")]
+	[System.Runtime.Serialization.DataContractAttribute()]
+	public class ActivityParty : ExtendedEntity<EmptyEnum, EmptyEnum>
+	{
+		public ActivityParty() : 
+				base(EntityLogicalName)
+		{
+		}
+
+		public ActivityParty(System.Guid Id) : 
+				base(EntityLogicalName, Id)
+		{
+		}
+
+		public const string EntityLogicalName = "activityparty";
+
+		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("activitypartyid")]
+		public override System.Guid Id
+		{
+			get => base.Id;
+			set => this.SetId("activitypartyid", value);
+		}
+
+		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("activitypartyid")]
+		public System.Nullable<System.Guid> ActivityPartyId
+		{
+			get => this.GetAttributeValue<System.Nullable<System.Guid>>("activitypartyid");
+			set => this.SetId("activitypartyid", value);
+		}
+
+		/// <summary>
+		/// The record (contact, account, lead, user, ...) that takes part.
+		/// </summary>
+		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("partyid")]
+		[System.ComponentModel.DisplayName("Party")]
+		public Microsoft.Xrm.Sdk.EntityReference PartyId
+		{
+			get => this.GetAttributeValue<Microsoft.Xrm.Sdk.EntityReference>("partyid");
+			set => this.SetAttributeValue("partyid", value);
+		}
+
+		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("participationtypemask")]
+		[System.ComponentModel.DisplayName("Participation Type")]
+		public ActivityParty_ParticipationTypeMask? ParticipationTypeMask
+		{
+			get => this.GetOptionSetValue<ActivityParty_ParticipationTypeMask>("participationtypemask");
+			set => this.SetOptionSetValue("participationtypemask", value);
+		}
+	}
 }

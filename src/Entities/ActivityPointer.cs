@@ -96,4 +96,38 @@ namespace CALVOTOR.SpotlerAutomate.Entities
 		[OptionSetMetadataAttribute("Scheduled", 1033, null, null, Index = 3, Lcid = 1033)]
 		Scheduled = 4,
 	}
+
+	/// <summary>
+	/// Task performed, or to be performed, by a user: the common part of every activity.
+	/// </summary>
+	[Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("activitypointer")]
+	[System.Runtime.Serialization.DataContractAttribute()]
+	public class ActivityPointer : ExtendedEntity<ActivityPointerState, ActivityPointer_StatusCode>
+	{
+		public ActivityPointer() : 
+				base(EntityLogicalName)
+		{
+		}
+
+		public ActivityPointer(System.Guid Id) : 
+				base(EntityLogicalName, Id)
+		{
+		}
+
+		public const string EntityLogicalName = "activitypointer";
+
+		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("activityid")]
+		public override System.Guid Id
+		{
+			get => base.Id;
+			set => this.SetId("activityid", value);
+		}
+
+		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("activityid")]
+		public System.Nullable<System.Guid> ActivityId
+		{
+			get => this.GetAttributeValue<System.Nullable<System.Guid>>("activityid");
+			set => this.SetId("activityid", value);
+		}
+	}
 }

@@ -32,4 +32,53 @@ namespace CALVOTOR.SpotlerAutomate.Entities
             [OptionSetMetadataAttribute("Inactive", 1033, null, null, Index = 1, Lcid = 1033)]
             Inactive = 2,
         }
+
+        /// <summary>
+        /// The value of an environment variable in this environment; it overrides the definition's
+        /// default.
+        /// </summary>
+        [Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("environmentvariablevalue")]
+        [System.Runtime.Serialization.DataContractAttribute()]
+        public class EnvironmentVariableValue : ExtendedEntity<EnvironmentVariableValueState, EnvironmentVariableValue_statuscode>
+        {
+            public EnvironmentVariableValue() :
+                    base(EntityLogicalName)
+            {
+            }
+
+            public EnvironmentVariableValue(System.Guid Id) :
+                    base(EntityLogicalName, Id)
+            {
+            }
+
+            public const string EntityLogicalName = "environmentvariablevalue";
+
+            [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("environmentvariablevalueid")]
+            public override System.Guid Id
+            {
+                get => base.Id;
+                set => this.SetId("environmentvariablevalueid", value);
+            }
+
+            [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("environmentvariablevalueid")]
+            public System.Nullable<System.Guid> EnvironmentVariableValueId
+            {
+                get => this.GetAttributeValue<System.Nullable<System.Guid>>("environmentvariablevalueid");
+                set => this.SetId("environmentvariablevalueid", value);
+            }
+
+            [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("environmentvariabledefinitionid")]
+            public Microsoft.Xrm.Sdk.EntityReference EnvironmentVariableDefinitionId
+            {
+                get => this.GetAttributeValue<Microsoft.Xrm.Sdk.EntityReference>("environmentvariabledefinitionid");
+                set => this.SetAttributeValue("environmentvariabledefinitionid", value);
+            }
+
+            [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("value")]
+            public string Value
+            {
+                get => this.GetAttributeValue<string>("value");
+                set => this.SetAttributeValue("value", value);
+            }
+        }
 }

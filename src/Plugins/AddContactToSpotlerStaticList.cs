@@ -1,7 +1,4 @@
-using CALVOTOR.AutoCommandQueue.Plugins;
 using CALVOTOR.SpotlerAutomate.Entities;
-using CALVOTOR.SpotlerAutomate.Extensions;
-using CALVOTOR.SpotlerAutomate.Services;
 using Microsoft.Xrm.Sdk;
 using System;
 using System.Linq;

@@ -3,6 +3,16 @@ namespace CALVOTOR.SpotlerAutomate.Plugins
     #region "PluginRegistration Enums"
 
     /// <summary>
+    /// The messages the plug-ins register for; a step's message is the member's name.
+    /// </summary>
+    public enum EventOperation
+    {
+        Create,
+        Update,
+        AddListMembers,
+    }
+
+    /// <summary>
     /// The stage numbers are explicit and match ProcessingStage, which also has MainOperation = 30.
     /// Casting that to ExecutionStage gives an unnamed value.
     /// </summary>

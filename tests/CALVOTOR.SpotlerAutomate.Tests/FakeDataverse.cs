@@ -5,6 +5,8 @@ using FakeXrmEasy.Abstractions.FakeMessageExecutors;
 using FakeXrmEasy.Middleware;
 using FakeXrmEasy.Middleware.Crud;
 using FakeXrmEasy.Middleware.Messages;
+using FakeXrmEasy.Plugins;
+using CALVOTOR.SpotlerAutomate.Plugins;
 using Microsoft.Xrm.Sdk;
 using Microsoft.Xrm.Sdk.Messages;
 using Microsoft.Xrm.Sdk.Metadata;
@@ -29,6 +31,21 @@ namespace CALVOTOR.SpotlerAutomate.Tests
                 .Build();
             context.EnableProxyTypes(typeof(Xrm).Assembly);
             return context;
+        }
+
+        /// <summary>
+        /// The execution context Dataverse builds for a step: message, primary entity, stage and
+        /// input parameters. FakeXrmEasy's pipeline is not used: it knows no AddListMembers and
+        /// fills no FormattedValues.
+        /// </summary>
+        public static XrmFakedPluginExecutionContext StepContext(this IXrmFakedContext context, string message, string entityLogicalName, ExecutionStage stage, ParameterCollection inputParameters)
+        {
+            var stepContext = context.GetDefaultPluginContext();
+            stepContext.MessageName = message;
+            stepContext.PrimaryEntityName = entityLogicalName;
+            stepContext.Stage = (int)stage;
+            stepContext.InputParameters = inputParameters;
+            return stepContext;
         }
 
         /// <summary>

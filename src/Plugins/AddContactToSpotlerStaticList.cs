@@ -91,7 +91,7 @@ namespace CALVOTOR.SpotlerAutomate.Plugins
                             (contact, si) => new { contact, si })
                         .Where(c => c.contact.ContactId == memberRef.Id && c.si.statecode == dh_SpotlerInfoState.Inactive)
                         .Select(c => c.contact)
-                        .FirstOrDefault() == null;
+                        .FirstOrDefault() != null;
                 case Lead.EntityLogicalName:
                     return xrm.LeadSet
                         .Join(xrm.dh_SpotlerInfoSet,
@@ -100,7 +100,7 @@ namespace CALVOTOR.SpotlerAutomate.Plugins
                             (lead, si) => new { lead, si })
                         .Where(c => c.lead.LeadId == memberRef.Id && c.si.statecode == dh_SpotlerInfoState.Inactive)
                         .Select(c => c.lead)
-                        .FirstOrDefault() == null;
+                        .FirstOrDefault() != null;
                 case Account.EntityLogicalName:
                     return xrm.AccountSet
                         .Join(xrm.dh_SpotlerInfoSet,
@@ -109,7 +109,7 @@ namespace CALVOTOR.SpotlerAutomate.Plugins
                             (account, si) => new { account, si })
                         .Where(c => c.account.AccountId == memberRef.Id && c.si.statecode == dh_SpotlerInfoState.Inactive)
                         .Select(c => c.account)
-                        .FirstOrDefault() == null;
+                        .FirstOrDefault() != null;
                 // Only these three member types can be mapped to a job, so any other type stops
                 // the step with an error.
                 default:

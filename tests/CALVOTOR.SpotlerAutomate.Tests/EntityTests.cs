@@ -102,7 +102,7 @@ namespace CALVOTOR.SpotlerAutomate.Tests
         }
 
         [Fact]
-        public void RetrieveByAlternateKeyFindsTheRecord()
+        public void AlternateKeysFindAndAddressTheRecord()
         {
             var context = FakeDataverse.New();
             var metadata = new EntityMetadata { LogicalName = dh_MarketingInteraction.EntityLogicalName };
@@ -116,6 +116,11 @@ namespace CALVOTOR.SpotlerAutomate.Tests
 
             Assert.Equal(id, found.Id);
             Assert.Equal("Opened", found.dh_Name);
+
+            var update = new dh_MarketingInteraction { dh_Name = "Clicked" };
+            update.AltKey_dh_AK_UniqueKey("k-1");
+            service.Update(update);
+            Assert.Equal("Clicked", dh_MarketingInteraction.Retrieve(service, id, m => m.dh_Name).dh_Name);
         }
 
         [Fact]

@@ -21,15 +21,17 @@ namespace CALVOTOR.SpotlerAutomate.Entities
 		}
 
 		/// <summary>
-		/// The logical name that the property's AttributeLogicalName gives; a relationship property,
-		/// which has none, gives its own name.
+		/// The logical name that the property's AttributeLogicalName gives. A relationship property
+		/// gives its own name, which is what OrganizationServiceContext.LoadProperty looks up.
 		/// </summary>
 		public static string GetAttributeLogicalName(LambdaExpression expression)
 		{
 			var body = expression.Body is UnaryExpression unary ? unary.Operand : expression.Body;
 			var member = (body as MemberExpression)?.Member
 				?? throw new ArgumentException($"'{expression}' doesn't select a property!", nameof(expression));
-			return member.GetCustomAttribute<AttributeLogicalNameAttribute>()?.LogicalName ?? member.Name;
+			return member.IsDefined(typeof(RelationshipSchemaNameAttribute))
+				? member.Name
+				: member.GetCustomAttribute<AttributeLogicalNameAttribute>().LogicalName;
 		}
 
 		internal static string GetEntityLogicalName<T>()

@@ -124,7 +124,7 @@ namespace CALVOTOR.SpotlerAutomate.Tests
         }
 
         [Fact]
-        public void LoadEnumerationReturnsTheRelatedRecords()
+        public void LoadReturnsTheRelatedRecords()
         {
             var context = FakeDataverse.New();
             context.AddRelationship("dh_Contact_SpotlerInfo", new XrmFakedRelationship
@@ -153,6 +153,11 @@ namespace CALVOTOR.SpotlerAutomate.Tests
 
                 var loadedEmpty = xrm.dh_SpotlerInfoSet.Single(i => i.Id == empty.Id);
                 Assert.Empty(xrm.LoadEnumeration(loadedEmpty, i => i.dh_Contact_SpotlerInfo));
+
+                // LoadProperty finds an N:1 navigation property by its name too. FakeXrmEasy returns
+                // no record for that side of a relationship, so only the lookup is checked here.
+                var contact = xrm.ContactSet.First();
+                Assert.Null(Record.Exception(() => xrm.Load(contact, c => c.dh_Contact_SpotlerInfo)));
             }
         }
     }

@@ -105,13 +105,14 @@ namespace CALVOTOR.SpotlerAutomate.Tests
             DefineVariable("a", "default a");
             DefineVariable("b", "default b", "value b");
 
-            var variables = _service.FindEnvironmentVariables();
+            var variables = _service.FindEnvironmentVariables(new[] { "a" });
             Assert.Equal("default a", variables["a"]);
-            Assert.Equal("value b", variables["b"]);
+            Assert.Same(variables, _service.FindEnvironmentVariables(new[] { "a" }));
 
-            DefineVariable("c", "default c");
-            Assert.Same(variables, _service.FindEnvironmentVariables(new[] { "c" }));
-            Assert.False(variables.ContainsKey("c"));
+            // A name not asked for before is loaded then, beside the names loaded already.
+            var more = _service.FindEnvironmentVariables(new[] { "b" });
+            Assert.Equal("value b", more["b"]);
+            Assert.Equal("default a", more["a"]);
         }
     }
 }

@@ -16,19 +16,19 @@ namespace CALVOTOR.SpotlerAutomate.Plugins.Extensions
         {
             logger = logger ?? NullLogger.Instance;
             using var scope = logger.BeginScope("GetEnvironmentVariables");
-            // The cache is process-wide and built once: names passed on later calls are ignored,
-            // so a first call with a subset leaves only that subset cached for every caller.
-            if (s_environmentVariables == null)
+            // The cache is process-wide: a later call that names a variable not cached yet loads
+            // the names it asks for and adds them to what was loaded before.
+            if (s_environmentVariables == null || names?.Any(n => !s_environmentVariables.ContainsKey(n)) == true)
             {
                 lock (s_lock)
                 {
                     // Checked again under the lock so that threads which waited while another
                     // thread loaded do not query a second time.
-                    if (s_environmentVariables == null)
+                    if (s_environmentVariables == null || names?.Any(n => !s_environmentVariables.ContainsKey(n)) == true)
                     {
                         
                         logger.LogInformation("Load environment variables");
-                        var env = new Dictionary<string, string>();
+                        var env = s_environmentVariables?.ToDictionary(x => x.Key, x => x.Value) ?? new Dictionary<string, string>();
                         var query = new QueryExpression("environmentvariabledefinition") { NoLock = true };
                         query.ColumnSet = new ColumnSet("statecode", "defaultvalue", "valueschema", "schemaname", "environmentvariabledefinitionid", "type");
                         // Left outer join so definitions with no value record still come back and

@@ -719,9 +719,7 @@ namespace CALVOTOR.SpotlerAutomate.Entities
 			var keys = new Microsoft.Xrm.Sdk.KeyAttributeCollection();
 			keys.Add("overwritetime", OverwriteTime);
 			keys.Add("schemaname", SchemaName);
-			// The component state is added to the key as the enum value itself, and it is not
-			// wrapped in an option set value.
-			keys.Add("componentstate", ComponentState);
+			keys.Add("componentstate", new OptionSetValue((int)ComponentState));
 			return Retrieve_AltKey<EnvironmentVariableDefinition>(service, keys, attrs);
 		}
 		
@@ -736,7 +734,7 @@ namespace CALVOTOR.SpotlerAutomate.Entities
 			this.KeyAttributes.Clear();
 			this.KeyAttributes.Add("overwritetime", OverwriteTime);
 			this.KeyAttributes.Add("schemaname", SchemaName);
-			this.KeyAttributes.Add("componentstate", ComponentState);
+			this.KeyAttributes.Add("componentstate", new OptionSetValue((int)ComponentState));
 		}
 	}
 }

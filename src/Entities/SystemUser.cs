@@ -1714,18 +1714,18 @@ namespace CALVOTOR.SpotlerAutomate.Entities
 			}
 		}
 
-		[AttributeLogicalName("msdyn_agentType"), DisplayName("User type")]
+		[AttributeLogicalName("msdyn_agenttype"), DisplayName("User type")]
 		public SystemUser_msdyn_AgentType? msdyn_AgentType
 		{
 			get
 			{
 				// The key string must be spelled exactly as in the setter below; the two must
 				// always match or reads and writes would use different attributes.
-				return this.GetOptionSetValue<SystemUser_msdyn_AgentType>("msdyn_agentType");
+				return this.GetOptionSetValue<SystemUser_msdyn_AgentType>("msdyn_agenttype");
 			}
 			set
 			{
-				this.SetOptionSetValue("msdyn_agentType", value);
+				this.SetOptionSetValue("msdyn_agenttype", value);
 			}
 		}
 

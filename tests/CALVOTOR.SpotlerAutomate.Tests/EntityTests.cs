@@ -38,6 +38,10 @@ namespace CALVOTOR.SpotlerAutomate.Tests
                 Assert.Equal(account.Id, contact.ParentCustomerId.Id);
                 Assert.IsType<Money>(contact["annualincome"]);
             }
+
+            // A choice read from a record as the platform returns it, under its lower-case name.
+            var user = new Entity(SystemUser.EntityLogicalName) { ["msdyn_agenttype"] = new OptionSetValue(192350000) }.ToEntity<SystemUser>();
+            Assert.Equal((SystemUser_msdyn_AgentType)192350000, user.msdyn_AgentType);
         }
 
         [Fact]
@@ -121,6 +125,20 @@ namespace CALVOTOR.SpotlerAutomate.Tests
             update.AltKey_dh_AK_UniqueKey("k-1");
             service.Update(update);
             Assert.Equal("Clicked", dh_MarketingInteraction.Retrieve(service, id, m => m.dh_Name).dh_Name);
+
+            // A key with a choice: Dataverse matches it as an option set value.
+            var keyMetadata = new EntityMetadata { LogicalName = EnvironmentVariableDefinition.EntityLogicalName };
+            keyMetadata.SetSealedPropertyValue("Keys", new[] { new EntityKeyMetadata { KeyAttributes = new[] { "overwritetime", "schemaname", "componentstate" } } });
+            context.InitializeMetadata(keyMetadata);
+            var overwriteTime = new DateTime(1900, 1, 1);
+            var definitionId = service.Create(new EnvironmentVariableDefinition { SchemaName = "dh_x", DefaultValue = "old", ["overwritetime"] = overwriteTime, ["componentstate"] = new OptionSetValue(0) });
+
+            var definitionUpdate = new EnvironmentVariableDefinition { DefaultValue = "new" };
+            definitionUpdate.AltKey_DefinitionKey(overwriteTime, "dh_x", componentstate.Published);
+            service.Update(definitionUpdate);
+            var definition = EnvironmentVariableDefinition.Retrieve_DefinitionKey(service, overwriteTime, "dh_x", componentstate.Published, d => d.DefaultValue);
+            Assert.Equal(definitionId, definition.Id);
+            Assert.Equal("new", definition.DefaultValue);
         }
 
         [Fact]

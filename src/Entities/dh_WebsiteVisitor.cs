@@ -48,7 +48,7 @@ namespace CALVOTOR.SpotlerAutomate.Entities
         {
             get
             {
-                return GetDebuggerDisplay($@"dh_name");
+                return GetDebuggerDisplay("dh_name");
             }
         }
 

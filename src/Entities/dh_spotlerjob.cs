@@ -42,7 +42,7 @@ namespace CALVOTOR.SpotlerAutomate.Entities
 		
 		#region Attributes
 
-        private new string DebuggerDisplay => GetDebuggerDisplay("dh_name");
+        private string DebuggerDisplay => GetDebuggerDisplay("dh_name");
 
         /// <summary>
         /// Writing Id goes through SetId on the same "dh_spotlerjobid" attribute as

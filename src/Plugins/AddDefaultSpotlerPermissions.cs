@@ -21,11 +21,11 @@ namespace CALVOTOR.SpotlerAutomate.Plugins
         {
             // Runs asynchronously after creation, so the target already exists and can be
             // referenced by the new permission records.
-            RegisterPluginStep<CALVOTOR.SpotlerAutomate.Entities.Contact>(EventOperation.Create, ExecutionStage.PostOperation, ExecuteAddDefaultSpotlerPermissions)
+            RegisterPluginStep<Contact>(EventOperation.Create, ExecutionStage.PostOperation, ExecuteAddDefaultSpotlerPermissions)
 				.SetExecutionMode(ExecutionMode.Asynchronous);
-            RegisterPluginStep<CALVOTOR.SpotlerAutomate.Entities.Account>(EventOperation.Create, ExecutionStage.PostOperation, ExecuteAddDefaultSpotlerPermissions)
+            RegisterPluginStep<Account>(EventOperation.Create, ExecutionStage.PostOperation, ExecuteAddDefaultSpotlerPermissions)
 				.SetExecutionMode(ExecutionMode.Asynchronous);
-			RegisterPluginStep<CALVOTOR.SpotlerAutomate.Entities.Lead>(EventOperation.Create, ExecutionStage.PostOperation, ExecuteAddDefaultSpotlerPermissions)
+			RegisterPluginStep<Lead>(EventOperation.Create, ExecutionStage.PostOperation, ExecuteAddDefaultSpotlerPermissions)
 				.SetExecutionMode(ExecutionMode.Asynchronous);
 		}
 
@@ -37,7 +37,7 @@ namespace CALVOTOR.SpotlerAutomate.Plugins
 			ctx.Logger.LogInformation("Get Origination Lead or Default Permissions");
 			// A missing originating lead, or one with no permissions, falls back to the defaults.
 			// The defaults may be empty, in which case nothing is created.
-			var spotlerPermissions = TryGetPermissionsOfOriginationLead(ctx, targetEntity) ?? (GetDefaultSpotlerPermissions(ctx));
+			var spotlerPermissions = TryGetPermissionsOfOriginationLead(ctx, targetEntity) ?? GetDefaultSpotlerPermissions(ctx);
 			foreach (var permission in spotlerPermissions)
             {
 				ctx.Logger.LogInformation($"Create permission {permission.dh_name} {permission.dh_subscribed}");
@@ -132,17 +132,17 @@ namespace CALVOTOR.SpotlerAutomate.Plugins
 
 				ctx.Logger.LogDebug($"Split permissions setting '{permissionsEnabledByDefault}' by ; or ,");
 				// A blank enabled-by-default setting leaves every permission unsubscribed.
-				var spermissionsEnabledByDefault = string.IsNullOrWhiteSpace(permissionsEnabledByDefault) ? new string[0] : permissionsEnabledByDefault.Split(splitter, StringSplitOptions.RemoveEmptyEntries)
+				var splittedPermissionsEnabledByDefault = string.IsNullOrWhiteSpace(permissionsEnabledByDefault) ? new string[0] : permissionsEnabledByDefault.Split(splitter, StringSplitOptions.RemoveEmptyEntries)
 					.Select(x => x.Trim()).ToArray();
 
 				ctx.Logger.LogInformation("Return default Spotler Permissions");
 				// "[All]" inverts the list, so the names listed alongside it become the ones left
 				// unsubscribed. With permissions "News;Offers" and enabled "[All];Offers", News is
 				// subscribed and Offers is not. With enabled "News", the same result follows.
-				var all = spermissionsEnabledByDefault.Contains("[All]");
+				var all = splittedPermissionsEnabledByDefault.Contains("[All]");
 				foreach (var p in splittedPermissions)
                 {
-					var enabled = all ? !spermissionsEnabledByDefault.Contains(p) : spermissionsEnabledByDefault.Contains(p);
+					var enabled = all ? !splittedPermissionsEnabledByDefault.Contains(p) : splittedPermissionsEnabledByDefault.Contains(p);
 
 					ctx.Logger.LogDebug($"- permission {p} {enabled}");
 					var newPermission = new dh_spotlerpermission();

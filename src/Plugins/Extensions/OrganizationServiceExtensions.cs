@@ -44,15 +44,14 @@ namespace CALVOTOR.SpotlerAutomate.Plugins.Extensions
                             EntityAlias = "v"
                         });
 
-                        var arrNames = names?.ToArray();
                         // A null or empty name list applies no filter and loads every definition.
-                        var arrQb = arrNames ?? Array.Empty<object>();
-                        if (arrQb.Any())
+                        var schemaNames = names?.ToArray() ?? Array.Empty<object>();
+                        if (schemaNames.Any())
                         {
                             // TopCount equals the number of requested names; with duplicate names
                             // in the list the limit is higher than the number of distinct rows.
-                            query.TopCount = arrQb.Length;
-                            query.Criteria.AddCondition("schemaname", ConditionOperator.In, arrQb);
+                            query.TopCount = schemaNames.Length;
+                            query.Criteria.AddCondition("schemaname", ConditionOperator.In, schemaNames);
                         }
                         var results = service.RetrieveMultiple(query);
                         if (results != null && results.Entities.Count > 0)

@@ -40,8 +40,8 @@ namespace CALVOTOR.SpotlerAutomate.Tests
             }
 
             // A choice read from a record as the platform returns it, under its lower-case name.
-            var user = new Entity(SystemUser.EntityLogicalName) { ["msdyn_agenttype"] = new OptionSetValue(192350000) }.ToEntity<SystemUser>();
-            Assert.Equal((SystemUser_msdyn_AgentType)192350000, user.msdyn_AgentType);
+            var user = new Entity(SystemUser.EntityLogicalName) { ["msdyn_agenttype"] = new OptionSetValue((int)SystemUser_msdyn_AgentType.Applicationuser) }.ToEntity<SystemUser>();
+            Assert.Equal(SystemUser_msdyn_AgentType.Applicationuser, user.msdyn_AgentType);
         }
 
         [Fact]
@@ -131,7 +131,7 @@ namespace CALVOTOR.SpotlerAutomate.Tests
             keyMetadata.SetSealedPropertyValue("Keys", new[] { new EntityKeyMetadata { KeyAttributes = new[] { "overwritetime", "schemaname", "componentstate" } } });
             context.InitializeMetadata(keyMetadata);
             var overwriteTime = new DateTime(1900, 1, 1);
-            var definitionId = service.Create(new EnvironmentVariableDefinition { SchemaName = "dh_x", DefaultValue = "old", ["overwritetime"] = overwriteTime, ["componentstate"] = new OptionSetValue(0) });
+            var definitionId = service.Create(new EnvironmentVariableDefinition { SchemaName = "dh_x", DefaultValue = "old", ["overwritetime"] = overwriteTime, ["componentstate"] = new OptionSetValue((int)componentstate.Published) });
 
             var definitionUpdate = new EnvironmentVariableDefinition { DefaultValue = "new" };
             definitionUpdate.AltKey_DefinitionKey(overwriteTime, "dh_x", componentstate.Published);
